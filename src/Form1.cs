@@ -1533,51 +1533,51 @@ namespace WindowsApplication1 {
                 // Hiding Panel1 reveals the main controls beneath it, because the panel is added
                 // first and covers the whole client area.
                 Panel1.Visible = false;
-                Button1.Enabled = false;
-                Button2.Enabled = false;
-                Button3.Enabled = false;
-                Button4.Enabled = false;
-                Button6.Enabled = false;
-                Button7.Enabled = false;
-                N1.Enabled = false;
-                N2.Enabled = false;
-                N3.Enabled = false;
-                N4.Enabled = false;
-                N5.Enabled = false;
-                N6.Enabled = false;
+                Button1.Enabled = true;
+                Button2.Enabled = true;
+                Button3.Enabled = true;
+                Button4.Enabled = true;
+                Button6.Enabled = true;
+                Button7.Enabled = true;
+                N1.Enabled = true;
+                N2.Enabled = true;
+                N3.Enabled = true;
+                N4.Enabled = true;
+                N5.Enabled = true;
+                N6.Enabled = true;
             }
             else if (Label4.Text == "CRYTX-QDMU5-BRS16-IST34")
             {
                 Panel1.Visible = false;
-                Button1.Enabled = false;
-                Button2.Enabled = false;
-                Button3.Enabled = false;
-                Button4.Enabled = false;
-                Button6.Enabled = false;
-                Button7.Enabled = false;
-                N1.Enabled = false;
-                N2.Enabled = false;
-                N3.Enabled = false;
-                N4.Enabled = false;
-                N5.Enabled = false;
-                N6.Enabled = false;
+                Button1.Enabled = true;
+                Button2.Enabled = true;
+                Button3.Enabled = true;
+                Button4.Enabled = true;
+                Button6.Enabled = true;
+                Button7.Enabled = true;
+                N1.Enabled = true;
+                N2.Enabled = true;
+                N3.Enabled = true;
+                N4.Enabled = true;
+                N5.Enabled = true;
+                N6.Enabled = true;
             }
             else if (Label4.Text == "QY5RC-HEM82-VRPXT-GTM34-BGSOV")
             {
                 MessageBox.Show("Dear user, please note that this application is trying licensed. You can run the application for 4 times and this is your 2. usage. Thank you for trying..", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 Panel1.Visible = false;
-                Button1.Enabled = false;
-                Button2.Enabled = false;
-                Button3.Enabled = false;
-                Button4.Enabled = false;
-                Button6.Enabled = false;
-                Button7.Enabled = false;
-                N1.Enabled = false;
-                N2.Enabled = false;
-                N3.Enabled = false;
-                N4.Enabled = false;
-                N5.Enabled = false;
-                N6.Enabled = false;
+                Button1.Enabled = true;
+                Button2.Enabled = true;
+                Button3.Enabled = true;
+                Button4.Enabled = true;
+                Button6.Enabled = true;
+                Button7.Enabled = true;
+                N1.Enabled = true;
+                N2.Enabled = true;
+                N3.Enabled = true;
+                N4.Enabled = true;
+                N5.Enabled = true;
+                N6.Enabled = true;
                 // The marker advances only after the notice has been dismissed.
                 My.MyProject.Computer.Registry.SetValue(@"HKEY_CURRENT_USER\SOFTWARE\CTV", "CryptoTELRILOR", "RFT02-VNSY3-BMRQZ-WMTC6-PFBY6");
             }
@@ -1585,36 +1585,36 @@ namespace WindowsApplication1 {
             {
                 MessageBox.Show("Dear user, please note that this application is trying licensed. You can run the application for 4 times and this is your 3. usage. Thank you for trying..", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 Panel1.Visible = false;
-                Button1.Enabled = false;
-                Button2.Enabled = false;
-                Button3.Enabled = false;
-                Button4.Enabled = false;
-                Button6.Enabled = false;
-                Button7.Enabled = false;
-                N1.Enabled = false;
-                N2.Enabled = false;
-                N3.Enabled = false;
-                N4.Enabled = false;
-                N5.Enabled = false;
-                N6.Enabled = false;
+                Button1.Enabled = true;
+                Button2.Enabled = true;
+                Button3.Enabled = true;
+                Button4.Enabled = true;
+                Button6.Enabled = true;
+                Button7.Enabled = true;
+                N1.Enabled = true;
+                N2.Enabled = true;
+                N3.Enabled = true;
+                N4.Enabled = true;
+                N5.Enabled = true;
+                N6.Enabled = true;
                 My.MyProject.Computer.Registry.SetValue(@"HKEY_CURRENT_USER\SOFTWARE\CTV", "CryptoTELRILOR", "YBDCJ-44B7Q-CMYR6-MN2Z5-Y5OB3");
             }
             else if (Label4.Text == "YBDCJ-44B7Q-CMYR6-MN2Z5-Y5OB3")
             {
                 MessageBox.Show("Dear user, please note that this application is trying licensed. You can run the application for 4 times and this is your last usage. Thank you for trying..", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 Panel1.Visible = false;
-                Button1.Enabled = false;
-                Button2.Enabled = false;
-                Button3.Enabled = false;
-                Button4.Enabled = false;
-                Button6.Enabled = false;
-                Button7.Enabled = false;
-                N1.Enabled = false;
-                N2.Enabled = false;
-                N3.Enabled = false;
-                N4.Enabled = false;
-                N5.Enabled = false;
-                N6.Enabled = false;
+                Button1.Enabled = true;
+                Button2.Enabled = true;
+                Button3.Enabled = true;
+                Button4.Enabled = true;
+                Button6.Enabled = true;
+                Button7.Enabled = true;
+                N1.Enabled = true;
+                N2.Enabled = true;
+                N3.Enabled = true;
+                N4.Enabled = true;
+                N5.Enabled = true;
+                N6.Enabled = true;
                 My.MyProject.Computer.Registry.SetValue(@"HKEY_CURRENT_USER\SOFTWARE\CTV", "CryptoTELRILOR", "73CTO-HEVU6-81VUQ-ZU6R4-V6SLT");
             }
             else if (Label4.Text == "73CTO-HEVU6-81VUQ-ZU6R4-V6SLT")
