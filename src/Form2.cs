@@ -232,9 +232,9 @@ namespace WindowsApplication1
                 SaveFileDialog1.Filter = "TXT Files (*.txt*)|*.txt";
                 if (SaveFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
-                    // The final true appends, so saving over an existing file adds the text after
-                    // its old contents instead of replacing them.
-                    My.MyProject.Computer.FileSystem.WriteAllText(SaveFileDialog1.FileName, My.MyProject.Forms.Form1.RichTextBox1.Text, true);
+                    // The final false replaces the contents of a file saved over, so the old text
+                    // is not kept before the new one.
+                    My.MyProject.Computer.FileSystem.WriteAllText(SaveFileDialog1.FileName, My.MyProject.Forms.Form1.RichTextBox1.Text, false);
                 }
             }
 
@@ -246,7 +246,7 @@ namespace WindowsApplication1
                 SaveFileDialog1.Filter = "DrateNia Files (*.cvg*)|*.cvg";
                 if (SaveFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
-                    My.MyProject.Computer.FileSystem.WriteAllText(SaveFileDialog1.FileName, My.MyProject.Forms.Form1.RichTextBox2.Text, true);
+                    My.MyProject.Computer.FileSystem.WriteAllText(SaveFileDialog1.FileName, My.MyProject.Forms.Form1.RichTextBox2.Text, false);
                 }
             }
 
