@@ -1,6 +1,5 @@
 using System.Linq;
 using System.Security.Cryptography;
-using Microsoft.Win32;
 using Xunit;
 
 namespace WindowsApplication1.Tests
@@ -9,7 +8,7 @@ namespace WindowsApplication1.Tests
     {
         public EncryptionTests()
         {
-            Registry.CurrentUser.DeleteSubKeyTree(@"SOFTWARE\CTV", false);
+            RunningProgram.EmptyTrialKey();
         }
 
         [Fact]

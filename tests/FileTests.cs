@@ -1,5 +1,4 @@
 using System.IO;
-using Microsoft.Win32;
 using Xunit;
 
 namespace WindowsApplication1.Tests
@@ -10,7 +9,7 @@ namespace WindowsApplication1.Tests
 
         public FileTests()
         {
-            Registry.CurrentUser.DeleteSubKeyTree(@"SOFTWARE\CTV", false);
+            RunningProgram.EmptyTrialKey();
         }
 
         [Fact]

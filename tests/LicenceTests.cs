@@ -12,7 +12,7 @@ namespace WindowsApplication1.Tests
 
         public LicenceTests()
         {
-            Registry.CurrentUser.DeleteSubKeyTree(@"SOFTWARE\CTV", false);
+            RunningProgram.EmptyTrialKey();
         }
 
         [Fact]

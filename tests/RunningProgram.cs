@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
+using Microsoft.Win32;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -28,12 +29,27 @@ namespace WindowsApplication1.Tests
         public List<string> Messages { get; } = new List<string>();
         public Queue<string> Files { get; } = new Queue<string>();
 
-        public RunningProgram()
+        /// <summary>
+        /// Empties the trial key before a test, in the registry under the test's own temporary
+        /// HOME alone, so that no user's trial is touched.
+        /// </summary>
+        public static void EmptyTrialKey()
+        {
+            CheckHome();
+            Registry.CurrentUser.DeleteSubKeyTree(@"SOFTWARE\CTV", false);
+        }
+
+        private static void CheckHome()
         {
             if (!Environment.GetFolderPath(Environment.SpecialFolder.Personal).StartsWith(Path.GetTempPath()))
             {
                 throw new InvalidOperationException("Run the tests with HOME set to an empty temporary folder, as the README says.");
             }
+        }
+
+        public RunningProgram()
+        {
+            CheckHome();
             var created = new ManualResetEventSlim();
             thread = new Thread(() =>
             {
