@@ -858,9 +858,9 @@ namespace WindowsApplication1 {
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                // Click is wired to Button5_Click_ with a trailing underscore. The handler named
-                // Button5_Click is not attached anywhere.
-                EventHandler value1 = Button5_Click_;
+                // Click is wired to Button5_Click_1. The handler named Button5_Click is not
+                // attached anywhere.
+                EventHandler value1 = Button5_Click_1;
                 if (_Button5 != null)
                 {
                     _Button5.Click -= value1;
@@ -1306,7 +1306,7 @@ namespace WindowsApplication1 {
             RichTextBox1.Text = Crypto.Decrypt(RichTextBox2.Text, passwd);
         }
 
-        private void Button5_Click_(object sender, System.EventArgs e)
+        private void Button5_Click_1(object sender, System.EventArgs e)
         {
             Close();
         }
