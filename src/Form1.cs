@@ -1331,26 +1331,26 @@ namespace WindowsApplication1 {
         /// </summary>
         private void Button6_Click(object sender, System.EventArgs e)
         {
-			int a, b, c, d, f, g;
+			int n1, n2, n3, n4, n5, n6;
 			// One generator instance serves all six draws and is disposed as soon as they are
 			// done.
-			using (System.Security.Cryptography.RandomNumberGenerator en = System.Security.Cryptography.RandomNumberGenerator.Create())
+			using (System.Security.Cryptography.RandomNumberGenerator rng = System.Security.Cryptography.RandomNumberGenerator.Create())
 			{
-				a = NextNumber(en);
-				b = NextNumber(en);
-				c = NextNumber(en);
-				d = NextNumber(en);
-				f = NextNumber(en);
-				g = NextNumber(en);
+				n1 = NextNumber(rng);
+				n2 = NextNumber(rng);
+				n3 = NextNumber(rng);
+				n4 = NextNumber(rng);
+				n5 = NextNumber(rng);
+				n6 = NextNumber(rng);
 			}
 			// The values are assigned only after every draw has succeeded, so the inputs never end
 			// up partly updated.
-			N1.Value = a;
-			N2.Value = b;
-			N3.Value = c;
-			N4.Value = d;
-			N5.Value = f;
-			N6.Value = g;
+			N1.Value = n1;
+			N2.Value = n2;
+			N3.Value = n3;
+			N4.Value = n4;
+			N5.Value = n5;
+			N6.Value = n6;
 		}
 
         // Returns a number from 1 to 49 without modulo bias.
